@@ -1,0 +1,11 @@
+namespace Agilent.SA.Types
+{
+    public enum TunedRfLvlStableAvgMeas 
+    {
+        /// <summary>
+        /// Chooses between one acquisition and several for the stable average.
+        /// </summary>
+        SingleAcq, 
+        MultipleAcq, 
+    };
+}
