@@ -215,6 +215,23 @@ namespace Agilent.SA.Types
             return array;
         }
 
+        /// <summary>
+        /// Gets the EnumGuiNameAttributes of an enum field whose usages cover the requested one.
+        /// </summary>
+        /// <param name="enumType">The enum type</param>
+        /// <param name="fieldName">The name of the enum field</param>
+        /// <param name="usage">The usage the attributes must cover; UIUsage.None takes any</param>
+        /// <returns>The attributes found, or null for a name that is not a field</returns>
+        public static EnumGuiNameAttribute[] GetEnumGuiNameAttributes(this Type enumType, string fieldName, UIUsage usage)
+        {
+            var field = enumType.GetField(fieldName);
+            if (field == null)
+                return null;
+
+            return field.GetCustomAttributes(typeof(EnumGuiNameAttribute), false).Cast<EnumGuiNameAttribute>()
+                .Where(attr => (attr.UsageFlags & usage) == usage).ToArray();
+        }
+
         #endregion
 
         #region Private methods

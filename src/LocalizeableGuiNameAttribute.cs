@@ -81,7 +81,7 @@ namespace Agilent.SA.Types
     /// </summary>
     /// <param name="name">Key/readbackKey for the localized string</param>
     public LocalizeableGuiNameAttribute(string name)
-      : this(null, name, name, name, name)
+      : this((Type)null, name, name, name, name)
     {
     }
 
@@ -190,7 +190,7 @@ namespace Agilent.SA.Types
     }
 
     public LocalizeableGuiNameAttribute(string readback, string label)
-      : this(null, readback, label, null, null)
+      : this((Type)null, readback, label, null, null)
     {
     }
 
@@ -682,6 +682,28 @@ namespace Agilent.SA.Types
       eUsage, eKey, fUsage, fKey, gUsage, gKey)
 
     {
+    }
+
+    /// <summary>
+    /// The key serves every usage but uiUsageFilter, which takes the alternate key instead, for
+    /// example the IdnMODEL_Long variant.
+    /// </summary>
+    public EnumGuiNameAttribute(string guiNameID, UIUsage uiUsageFilter, string guiNameIDFilter)
+      : this(UIUsage.All & ~uiUsageFilter, guiNameID, uiUsageFilter, guiNameIDFilter)
+    {
+    }
+
+    /// <summary>
+    /// A primary key with an alternate longer form.
+    /// </summary>
+    public string Alt { get; set; }
+
+    /// <summary>
+    /// The localized text of the default key.
+    /// </summary>
+    public string GuiName
+    {
+      get { return FindString(UIUsage.Default); }
     }
   }
 }

@@ -28,10 +28,8 @@ namespace Agilent.SA.Types
             // Primary names come first, then aliases, so index 0 is the main SCPI token.
             var scpis = matches.Select(m => ((ScpiNameAttribute) m.GetCustomAttribute(typeof(ScpiNameAttribute), false)).Scpi).ToList();
 
-            var aliasMatches = matches.Where(fi => Attribute.GetCustomAttribute(fi, typeof(ScpiNameAliasAttribute)) != null);
-            scpis.AddRange(aliasMatches.Select(am =>
-                ((ScpiNameAliasAttribute)am.GetCustomAttribute(typeof(ScpiNameAliasAttribute), false)).Scpi
-            ));
+            var aliasMatches = matches.SelectMany(fi => fi.GetCustomAttributes<ScpiNameAliasAttribute>(false));
+            scpis.AddRange(aliasMatches.Select(am => am.Scpi));
             return scpis.ToArray();
         }
 
@@ -114,8 +112,7 @@ namespace Agilent.SA.Types
 
                 // An alias is checked only after the field's primary names, and ignores the
                 // filter. RHO and EVM both parse to ModAccuracy.
-                ScpiNameAliasAttribute attributeAliasValue =  (ScpiNameAliasAttribute)fi.GetCustomAttribute(typeof(ScpiNameAliasAttribute), false);
-                if (attributeAliasValue != null)
+                foreach (ScpiNameAliasAttribute attributeAliasValue in fi.GetCustomAttributes(typeof(ScpiNameAliasAttribute), false))
                 {
                     afValue = attributeAliasValue.Scpi;
 

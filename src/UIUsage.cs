@@ -29,8 +29,8 @@ namespace Agilent.SA.Types
         // down if more are needed in the future
         SP_Message = 0x0200,
         /// <summary>
-        /// Combining SP_All with PV_All and Default gives All, which therefore covers every single
-        /// flag defined here.
+        /// Combining SP_All with PV_All, IdnMODEL_Long and Default gives All, which therefore
+        /// covers every single flag defined here.
         /// </summary>
         SP_All = SP_Label | SP_Readback | SP_Supplemental | SP_Title | SP_Rotary | SP_Message,
 
@@ -41,6 +41,9 @@ namespace Agilent.SA.Types
         PV_Hint = 0x8000,
         PV_Labels = PV_Short | PV_Long,
         PV_All = PV_Labels | PV_Note | PV_Hint,
+
+        // Long form of the *IDN? model string
+        IdnMODEL_Long = 0x10000,
 
         /// <summary>
         /// Free mixes one subprompt bit with one readback bit: 0x0200 | 0x8000 = 0x8200.
@@ -53,6 +56,6 @@ namespace Agilent.SA.Types
         ShortWithAbbrev = PV_Short | SP_Readback | SP_Rotary,
         Long = PV_Long | SP_Label,
         TraditionalAll = PV_Labels | SP_Label | SP_Readback | SP_Title | SP_Rotary,
-        All = PV_All | SP_All | Default
+        All = PV_All | SP_All | IdnMODEL_Long | Default
     };
 }
