@@ -9,19 +9,24 @@ namespace Agilent.SA.Types
     public class NestedScopeGuard : IDisposable
     {
         bool _isLocked;
+        readonly object _obj;
         readonly Action _onLockReleased;
         public NestedScopeGuard(object obj, Action onLockReleased)
         {
+            _obj = obj;
             _isLocked = Monitor.TryEnter(obj);
             _onLockReleased = onLockReleased;
         }
 
         /// <summary>
-        /// The monitor entered in the constructor is never released here; only the callback runs,
-        /// and only on the guard that took the lock.
+        /// The guard that took the lock releases the monitor, then runs the callback.
         /// </summary>
         public void Dispose()
         {
+            if (_isLocked)
+            {
+                Monitor.Exit(_obj);
+            }
             if (_isLocked && _onLockReleased != null) //only top level guard can call the action
             {
                 _onLockReleased();

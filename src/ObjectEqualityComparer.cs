@@ -43,8 +43,8 @@ namespace Agilent.SA.Types
                 var set1 = x as IEnumerable<T>;
                 var set2 = y as IEnumerable<T>;
                 // Set test: with x={1,2} and y={2,2}, Intersect gives {2} and y counts 2, so the
-                // result is false. Duplicates in y break equality.
-                ret = (set1.Intersect(set2).Count() == set2.Count());
+                // result is false. Duplicates in y break equality, and so do sets of other sizes.
+                ret = (set1.Count() == set2.Count() && set1.Intersect(set2).Count() == set2.Count());
             }
             else
                 ret = false;

@@ -39,7 +39,7 @@ public class Utilities
             //if neither object is null (pointing to memory) then compare the object
             if (object0 != null && object1 != null)
             {
-                if (!IsVectorType(object0) && !IsVectorType(object1))
+                if (!IsVectorType(object0) && !IsVectorType(object1) && !IsSwitchableType(object0) && !IsSwitchableType(object1))
                 {
                     if (!object0.Equals(object1))
                     {
