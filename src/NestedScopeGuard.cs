@@ -23,13 +23,13 @@ namespace Agilent.SA.Types
         /// </summary>
         public void Dispose()
         {
-            if (_isLocked)
+            if (_isLocked) //only top level guard can call the action
             {
                 Monitor.Exit(_obj);
-            }
-            if (_isLocked && _onLockReleased != null) //only top level guard can call the action
-            {
-                _onLockReleased();
+                if (_onLockReleased != null)
+                {
+                    _onLockReleased();
+                }
             }
         }
 
