@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using Agilent.SA.Application.ResourceCatalog;
 using Xunit;
 
 namespace Agilent.SA.Types.Tests
@@ -9,6 +13,27 @@ namespace Agilent.SA.Types.Tests
         private static EnumGuiNameAttribute NameOf(Enum value)
         {
             return value.GetType().GetEnumGuiNameAttributes(value.ToString(), UIUsage.None)[0];
+        }
+
+        [Fact]
+        public void EveryIdentifierLikeKeyHasACatalogEntry()
+        {
+            var identifierLike = new Regex("^[^ ]*([a-z][A-Z]|[A-Za-z][0-9]|[0-9][A-Za-z]|_)[^ ]*$");
+            var missing = new List<string>();
+            foreach (Type type in typeof(EnumGuiNameAttribute).Assembly.GetTypes().Where(t => t.IsEnum))
+            {
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
+                {
+                    missing.AddRange(field.GetCustomAttributesData()
+                        .Where(data => data.AttributeType == typeof(EnumGuiNameAttribute))
+                        .SelectMany(data => data.ConstructorArguments.Concat(data.NamedArguments.Select(named => named.TypedValue)))
+                        .Select(argument => argument.Value as string)
+                        .Where(key => key != null && identifierLike.IsMatch(key) && EnumDisplayNames.ResourceManager.GetString(key) == null)
+                        .Select(key => type.Name + "." + field.Name + ": " + key));
+                }
+            }
+
+            Assert.True(missing.Count == 0, missing.Count + " keys lack an entry:\n" + string.Join("\n", missing));
         }
 
         [Fact]
@@ -39,8 +64,9 @@ namespace Agilent.SA.Types.Tests
 
             Assert.Equal("Normal", normal.Label);
             Assert.Equal("Normal", normal.GuiName);
+            Assert.Equal("Normal", normal.FindString(UIUsage.PV_Short));
             // a key the catalog lacks comes back as the key itself
-            Assert.Equal("GsmBurstTypeNormalShort", normal.FindString(UIUsage.PV_Short));
+            Assert.Equal("Single 26", NameOf(WlanRuArrangementIndex.Index_Single26).Label);
         }
 
         [Fact]
@@ -48,9 +74,9 @@ namespace Agilent.SA.Types.Tests
         {
             EnumGuiNameAttribute off = NameOf(H23BreakoutMode.Off);
 
-            Assert.Equal("IDNModelH23BMOff", off.Label);
-            Assert.Equal("IDNModelH23BMOff", off.Readback);
-            Assert.Equal("IDNModelH23BMOffLong", off.FindString(UIUsage.IdnMODEL_Long, out UIUsage found));
+            Assert.Equal("Off", off.Label);
+            Assert.Equal("Off", off.Readback);
+            Assert.Equal("H23 Breakout Mode Off", off.FindString(UIUsage.IdnMODEL_Long, out UIUsage found));
             Assert.Equal(UIUsage.IdnMODEL_Long, found);
             Assert.Equal(UIUsage.All, UIUsage.All | off.UsageFlags);
         }
@@ -72,6 +98,7 @@ namespace Agilent.SA.Types.Tests
         {
             Assert.Equal("Off", Utilities.GetEnumGuiName(OnOff.Off));
             Assert.Equal("Ctr", Utilities.GetEnumGuiName(YRefPosition.Center));
+            Assert.Equal("Uplink", Utilities.GetEnumGuiName(LteLinkType.Uplink));
             Assert.Null(Utilities.GetEnumGuiName(42));
             Assert.Null(Utilities.GetEnumGuiName((OnOff)7));
         }
