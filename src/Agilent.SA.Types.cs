@@ -296,7 +296,7 @@ namespace Agilent.SA.Types
     BAND21 = 60,
     [ScpiName("BAND24")]    
     [GuiName("Band 24")]
-    [EnumGuiName("RadioBand22")]
+    [EnumGuiName("RadioBand24")]
     BAND24 = 61,
     [ScpiName("BAND25")]    
     [GuiName("Band 25")]

@@ -33,7 +33,7 @@ namespace Agilent.SA.Types
         ///  improves throughput while taking advantage of the instrument’s temperature drift correction and improves accuracy during changes in 
         ///  ambient temperature. Alert may not prevent small alignments from occurring, for example, if power is applied before the instrument is turned on.
         /// </summary>
-        [EnumGuiName("AutoAlignPartial")]
+        [EnumGuiName("AutoAlignAlert")]
         Alert = 3,
 
         /// <summary>

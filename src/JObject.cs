@@ -144,7 +144,7 @@ public class JObject
     #region Public Methods
     public XmlNode GetAttributeNode(string name)
     {
-        return _this.SelectSingleNode(name);
+        return _this.Attributes[name];
     }
 
     /// <summary>

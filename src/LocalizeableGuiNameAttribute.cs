@@ -377,7 +377,7 @@ namespace Agilent.SA.Types
               // static ResourceManager property falls through to building a manager from the
               // type's full name and assembly.
               MethodInfo rmGetter = m_resourceType.GetMethod("get_ResourceManager");
-              if (rmGetter.IsPublic && rmGetter.IsStatic && rmGetter.ReturnType == typeof(ResourceManager))
+              if (rmGetter != null && rmGetter.IsPublic && rmGetter.IsStatic && rmGetter.ReturnType == typeof(ResourceManager))
               {
                 try
                 {

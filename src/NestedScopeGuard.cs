@@ -4,7 +4,8 @@ using System.Threading;
 namespace Agilent.SA.Types
 {
     /// <summary>
-    /// Tries to take the monitor without waiting; a failed try marks this guard as nested.
+    /// Tries to take the monitor without waiting; a monitor already held, by this thread or
+    /// another, marks this guard as nested.
     /// </summary>
     public class NestedScopeGuard : IDisposable
     {
@@ -14,7 +15,7 @@ namespace Agilent.SA.Types
         public NestedScopeGuard(object obj, Action onLockReleased)
         {
             _obj = obj;
-            _isLocked = Monitor.TryEnter(obj);
+            _isLocked = !Monitor.IsEntered(obj) && Monitor.TryEnter(obj);
             _onLockReleased = onLockReleased;
         }
 
@@ -34,8 +35,7 @@ namespace Agilent.SA.Types
         }
 
         /// <summary>
-        /// True when the lock was not acquired, either because another thread held it or, per the
-        /// flag, any failed TryEnter.
+        /// True when the lock was not acquired, because this thread or another already held it.
         /// </summary>
         public bool IsNested()
         {

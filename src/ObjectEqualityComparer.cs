@@ -54,13 +54,15 @@ namespace Agilent.SA.Types
         }
 
         /// <summary>
-        /// Null maps to 0. List or set contents are not hashed, so element-equal collections may
-        /// hash differently.
+        /// Null maps to 0. List or set contents are hashed without regard to order, so collections
+        /// that Equals finds equal hash alike.
         /// </summary>
         public int GetHashCode(T obj)
         {
             if (obj == null)
                 return 0;
+            else if (obj is IEnumerable<T>)
+                return (obj as IEnumerable<T>).Aggregate(0, (hash, item) => hash + (item == null ? 0 : item.GetHashCode()));
             else
                 return obj.GetHashCode();
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Keysight.Ccl.Api.UI;
 #if DEBUG
@@ -17,7 +18,7 @@ namespace Agilent.SA.Types
 			string[] strList = str.Split(new char[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
 
             Type valueType = typeof(T).IsEnum ? Enum.GetUnderlyingType(typeof(T)) : typeof(T);
-            List<T> ret = strList.Select(t => (T)Convert.ChangeType(t, valueType)).ToList();
+            List<T> ret = strList.Select(t => (T)Convert.ChangeType(t, valueType, CultureInfo.InvariantCulture)).ToList();
 
 			return ret.ToArray();
 		}
@@ -26,7 +27,7 @@ namespace Agilent.SA.Types
         {
             string[] strValues = new string[values.Length];
             for (int i = 0; i < values.Length; i++)
-                 strValues[i] = System.Convert.ToString(values[i]);
+                 strValues[i] = System.Convert.ToString(values[i], CultureInfo.InvariantCulture);
 
 #if DEBUG
 			List<string> strList = new List<string>();

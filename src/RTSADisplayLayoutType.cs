@@ -23,7 +23,7 @@ namespace Agilent.SA.Types
         /// <summary>
         /// This represents Dual Vertical Display Layout.
         /// </summary>
-        [ScpiName("HVDUal"), GuiName("Dual Vertical"), EnumGuiName("VerticalDualLayout")]
+        [ScpiName("VDUal"), GuiName("Dual Vertical"), EnumGuiName("VerticalDualLayout")]
         Vdual,
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Agilent.SA.Types
         /// <summary>
         /// This represents Power vs Time View for RTA.
         /// </summary>
-        [ScpiName("PVT"), GuiName("Power vs Time"), EnumGuiName("RtsaViewSpectrogram")]
+        [ScpiName("PVT"), GuiName("Power vs Time"), EnumGuiName("RtsaViewPVT")]
         PvtView,
 
         /// <summary>

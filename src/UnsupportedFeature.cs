@@ -58,8 +58,15 @@ namespace Agilent.SA.Types
               {
                 // IgnorePatternWhitespace makes unescaped spaces in a line ignored, and # starts a
                 // comment, so literal spaces must be escaped.
-                regPat = new Regex(pat, RegexOptions.IgnoreCase | RegexOptions.IgnorePatternWhitespace);
-                _patterns.Add(regPat);
+                // A line that is not a valid regular expression is skipped, so later lines still load.
+                try
+                {
+                  regPat = new Regex(pat, RegexOptions.IgnoreCase | RegexOptions.IgnorePatternWhitespace);
+                  _patterns.Add(regPat);
+                }
+                catch (ArgumentException)
+                {
+                }
               }
               if (regPat != null)
               {
@@ -73,8 +80,8 @@ namespace Agilent.SA.Types
         }
         catch
         {
-          // An unreadable file or an invalid regex leaves _patterns set with whatever was loaded,
-          // and this name is cached as false; later calls use the partial list without retrying.
+          // An unreadable file leaves _patterns set with whatever was loaded, and this name is
+          // cached as false; later calls use the partial list without retrying.
           return SetFlag(name, false);
         }
       }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows;
 
@@ -21,7 +22,7 @@ public class Utilities
 
 			foreach (double parameter in parameters)
 			{
-				retStr += parameter.ToString() + scpiDelim;
+				retStr += parameter.ToString(CultureInfo.InvariantCulture) + scpiDelim;
 			}
 
 			//remove trailing scpi deliminator.

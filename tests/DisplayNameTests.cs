@@ -99,6 +99,8 @@ namespace Agilent.SA.Types.Tests
             Assert.Equal("Off", Utilities.GetEnumGuiName(OnOff.Off));
             Assert.Equal("Ctr", Utilities.GetEnumGuiName(YRefPosition.Center));
             Assert.Equal("Uplink", Utilities.GetEnumGuiName(LteLinkType.Uplink));
+            Assert.Equal("Alert", Utilities.GetEnumGuiName(AutoAlignType.Alert));
+            Assert.Equal("Power vs Time", Utilities.GetEnumGuiName(RtsaViewType.PvtView));
             Assert.Null(Utilities.GetEnumGuiName(42));
             Assert.Null(Utilities.GetEnumGuiName((OnOff)7));
         }
@@ -110,6 +112,9 @@ namespace Agilent.SA.Types.Tests
 
             Assert.Equal("10  MHz", name.Label);
             Assert.Equal("10  MHz", name.Readback);
+            // a resource type without a ResourceManager property is read by its full name
+            var message = new LocalizeableGuiNameAttribute(typeof(Agilent.SA.MessageCatalog.files.OperationEvents.OperationEvents), "InstrumentCalibrating");
+            Assert.Equal("Instrument calibrating - DETECTED", message.Label);
         }
 
         [Fact]

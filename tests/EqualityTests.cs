@@ -24,6 +24,9 @@ namespace Agilent.SA.Types.Tests
             Assert.False(comparer.Equals("a", new List<object> { "a" }));
             Assert.Equal(0, comparer.GetHashCode(null));
             Assert.Equal("a".GetHashCode(), comparer.GetHashCode("a"));
+            Assert.Equal(comparer.GetHashCode(new List<object> { 1, 2 }), comparer.GetHashCode(new List<object> { 1, 2 }));
+            Assert.Equal(comparer.GetHashCode(new HashSet<object> { 1, 2 }), comparer.GetHashCode(new Queue<object>(new object[] { 2, 1 })));
+            Assert.Single(new HashSet<object>(new[] { new List<object> { 1, 2 }, new List<object> { 1, 2 } }, comparer));
         }
 
         [Fact]

@@ -36,6 +36,8 @@ namespace Agilent.SA.Types.Tests
 
             Assert.Equal(new[] { 1.5, -2, 3000 }, PersistentCollectionCommon<double>.ReadResultValues(driver, ":CALC:DATA"));
             Assert.Equal(":CALC:DATA?", driver.Queried);
+            using (new CommaDecimalCulture())
+                Assert.Equal(new[] { 1.5, -2, 3000 }, PersistentCollectionCommon<double>.ReadResultValues(driver, ":CALC:DATA"));
 
             driver.Answer = "1;0,,1";
             Assert.Equal(new[] { OnOff.On, OnOff.Off, OnOff.On }, PersistentCollectionCommon<OnOff>.ReadResultValues(driver, "STAT"));
@@ -50,6 +52,9 @@ namespace Agilent.SA.Types.Tests
 
             Assert.Equal(":LIST:FREQ", driver.Command);
             Assert.Equal(new[] { "7", "-8" }, driver.Values);
+            using (new CommaDecimalCulture())
+                PersistentCollectionCommon<double>.PersistValue(driver, ":LIST:FREQ", new[] { 1.5, -2 });
+            Assert.Equal(new[] { "1.5", "-2" }, driver.Values);
         }
 
         private static bool IsNestedOnAnotherThread(object scope, Action onLockReleased)
@@ -76,6 +81,8 @@ namespace Agilent.SA.Types.Tests
             using (var outer = new NestedScopeGuard(scope, () => released++))
             {
                 Assert.False(outer.IsNested());
+                using (var inner = new NestedScopeGuard(scope, () => released += 100))
+                    Assert.True(inner.IsNested());
                 Assert.True(IsNestedOnAnotherThread(scope, () => released += 10));
                 Assert.Equal(0, released);
             }

@@ -36,6 +36,7 @@ namespace Agilent.SA.Types.Tests
             Assert.Equal("10", new JObject(Library(), "Freq").GetValue("span"));
             Assert.Null(center.GetValue("span"));
             Assert.Equal("1e9MHz", center.GetValue());
+            Assert.Equal("Hz", center.GetAttributeNode("unit").Value);
         }
 
         [Fact]

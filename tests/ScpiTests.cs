@@ -10,6 +10,7 @@ namespace Agilent.SA.Types.Tests
         {
             Assert.Equal(ExternalSourceTrigger.External2, SCPIEnumAttributes.Parse(typeof(ExternalSourceTrigger), "ext2"));
             Assert.Equal(OnOff.On, SCPIEnumAttributes.Parse(typeof(OnOff), "On"));
+            Assert.Equal(RtsaDisplayLayoutType.Vdual, SCPIEnumAttributes.Parse(typeof(RtsaDisplayLayoutType), "vdual"));
         }
 
         [Fact]

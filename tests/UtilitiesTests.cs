@@ -25,6 +25,8 @@ namespace Agilent.SA.Types.Tests
         {
             Assert.Equal("FREQ:CENT 1, 2.5, -3", Utilities.BuildScpiMsg("FREQ:CENT", 1, 2.5, -3));
             Assert.Equal("*RST", Utilities.BuildScpiMsg("*RST"));
+            using (new CommaDecimalCulture())
+                Assert.Equal("FREQ:CENT 2.5, -3", Utilities.BuildScpiMsg("FREQ:CENT", 2.5, -3));
         }
 
         [Fact]
