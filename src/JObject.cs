@@ -15,8 +15,7 @@ public class JObject
     /// </summary>
     public static string ToXmlString(IXPathNavigable lib)
     {
-        IXPathNavigable nav = lib.CreateNavigator() as IXPathNavigable;
-        return nav.CreateNavigator().OuterXml;
+        return lib.CreateNavigator().OuterXml;
     }
 
     public static XmlNode Node(IXPathNavigable library, string facility, string item)
@@ -71,16 +70,12 @@ public class JObject
     /// </summary>
     public static XmlNode Node(XmlNode library, string facility)
     {
-        XmlNode node = library as XmlNode;
-        node = node.SelectSingleNode(facility);
-        return node;
+        return library.SelectSingleNode(facility);
     }
 
     public static XmlNode Node(XmlElement element, string facility)
     {
-        XmlElement temp = element;
-        XmlNode node = temp.SelectSingleNode(facility);
-        return node;
+        return element.SelectSingleNode(facility);
     }
 
     /// <summary>
@@ -127,10 +122,10 @@ public class JObject
     /// </summary>
     public JObject(IXPathNavigable library)
     {
-        XmlDocument library2 = library as XmlDocument;
-        if(library2 != null)
+        XmlDocument document = library as XmlDocument;
+        if(document != null)
         {
-            _this = library2.DocumentElement;
+            _this = document.DocumentElement;
             if(_this != null)
                 _node = _this;
         }
