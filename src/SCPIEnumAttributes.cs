@@ -20,13 +20,13 @@ namespace Agilent.SA.Types
         public static string[] GetScpi(Type t, object value)
         {         
             // Only fields carrying exactly one ScpiNameAttribute are considered.
-            FieldInfo[] al = GetFieldInfos(t);
+            FieldInfo[] fieldInfos = GetFieldInfos(t);
             // Matching is done on the int cast, so enums with a non-int underlying type throw
             // InvalidCastException. Several fields sharing a value all contribute names.
-            var matches = al.Where(fi => ((int)fi.GetValue(value) == (int)value));
+            var matches = fieldInfos.Where(fi => ((int)fi.GetValue(value) == (int)value));
 
             // Primary names come first, then aliases, so index 0 is the main SCPI token.
-            var scpis = matches.Select(m => ((ScpiNameAttribute) m.GetCustomAttribute(typeof(ScpiNameAttribute), false)).Scpi).ToList();
+            var scpis = matches.Select(m => m.GetCustomAttribute<ScpiNameAttribute>(false).Scpi).ToList();
 
             var aliasMatches = matches.SelectMany(fi => fi.GetCustomAttributes<ScpiNameAliasAttribute>(false));
             scpis.AddRange(aliasMatches.Select(am => am.Scpi));
@@ -42,9 +42,7 @@ namespace Agilent.SA.Types
         {
             ArrayList ret = new ArrayList();
 
-            Type t = enumType;
-            FieldInfo[] fia = t.GetFields();
-            foreach (FieldInfo fi in fia)
+            foreach (FieldInfo fi in enumType.GetFields())
             {
                 if (IsEnumSCPIEnabled(fi))
                 {
@@ -52,9 +50,7 @@ namespace Agilent.SA.Types
                 }
             }
 
-            FieldInfo[] al  = (FieldInfo[]) ret.ToArray(typeof (FieldInfo));
-
-            return al;
+            return (FieldInfo[]) ret.ToArray(typeof (FieldInfo));
         }
 
         /// <summary>
@@ -80,8 +76,7 @@ namespace Agilent.SA.Types
         /// <returns>The enum value corresponding to the SCPI string</returns>
         public static object Parse(Type t, string strValue, string filter)
         {
-            FieldInfo[] al = GetFieldInfos(t);
-            foreach (FieldInfo fi in al)
+            foreach (FieldInfo fi in GetFieldInfos(t))
             {
                 string afValue;
                 foreach (ScpiNameAttribute attributeValue in fi.GetCustomAttributes(typeof(ScpiNameAttribute), false))
@@ -135,8 +130,7 @@ namespace Agilent.SA.Types
         /// </summary>
         private static bool IsEnumSCPIEnabled(FieldInfo field)
         {
-            ScpiNameAttribute[] attributes = (ScpiNameAttribute[])field.GetCustomAttributes(typeof(ScpiNameAttribute), false);
-            return attributes.Length == 1;
+            return field.GetCustomAttributes(typeof(ScpiNameAttribute), false).Length == 1;
         } 
         #endregion
     }
