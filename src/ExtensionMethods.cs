@@ -110,8 +110,7 @@ namespace Agilent.SA.Types
         public static string MakeSafeGetContextString<TOut>(string index)
         {
             // For example, SafeGet<Double>(Freq) for TOut double and index "Freq".
-            string helpMsg = string.Format("SafeGet<{0}>({1})", typeof(TOut).Name, index);
-            return helpMsg;
+            return string.Format("SafeGet<{0}>({1})", typeof(TOut).Name, index);
         }
 
         /// <summary>
@@ -162,7 +161,7 @@ namespace Agilent.SA.Types
             return xml;
         }
 
-        // comverts a jagged array into a 1D array
+        // converts a jagged array into a 1D array
         public static DST[] ToOneDimensionArray<SRC, DST>(this SRC[][] jaggedArray)
         {
             int totalSize = 0;
@@ -362,11 +361,11 @@ namespace Agilent.SA.Types
                 var list = value as IList;
                 if (list != null)
                 {
-                    var array2 = new XElement(ARRAY);
-                    node.Add(array2);
+                    var arrayNode = new XElement(ARRAY);
+                    node.Add(arrayNode);
 
-                    array2.Add(new XAttribute(INDEX, j.ToString()));
-                    ExtractContents(list, array2);
+                    arrayNode.Add(new XAttribute(INDEX, j.ToString()));
+                    ExtractContents(list, arrayNode);
                     continue;
                 }
 
