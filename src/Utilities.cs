@@ -138,7 +138,7 @@ public class Utilities
 			if (!val.GetType().IsEnum)
 				return null;
 			
-			var attrs = val.GetType().GetEnumGuiNameAttributes(val.ToString(), new UIUsage());
+			var attrs = val.GetType().GetEnumGuiNameAttributes(val.ToString(), UIUsage.None);
 			if (attrs == null || !attrs.Any())
 				return null;
 
