@@ -49,7 +49,7 @@ namespace Agilent.SA.Types
     /// captured from CurrentCulture when the class is first used and does not follow later thread
     /// culture changes.
     /// </summary>
-    private static CultureInfo m_culture = System.Globalization.CultureInfo.CurrentCulture;
+    private static CultureInfo m_culture = CultureInfo.CurrentCulture;
 
 
     /// <summary>
@@ -70,7 +70,7 @@ namespace Agilent.SA.Types
 
     private SortedSet<string> m_warnings;
 
-    public static System.Globalization.CultureInfo Culture
+    public static CultureInfo Culture
     {
       get { return m_culture; }
       set { m_culture = value; }
@@ -446,7 +446,7 @@ namespace Agilent.SA.Types
         {
           // A missing string or an empty resource value yields the key itself instead of an empty
           // label.
-          value = rm.GetString(nameKey.ToString(), m_culture);
+          value = rm.GetString(nameKey, m_culture);
         }
         catch (Exception ex)
         {
