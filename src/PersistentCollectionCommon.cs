@@ -27,7 +27,7 @@ namespace Agilent.SA.Types
         {
             string[] strValues = new string[values.Length];
             for (int i = 0; i < values.Length; i++)
-                 strValues[i] = System.Convert.ToString(values[i], CultureInfo.InvariantCulture);
+                 strValues[i] = Convert.ToString(values[i], CultureInfo.InvariantCulture);
 
 #if DEBUG
 			List<string> strList = new List<string>();
